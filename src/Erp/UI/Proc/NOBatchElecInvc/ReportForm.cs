@@ -787,6 +787,17 @@ namespace Erp.UI.Proc.NOBatchElecInvc
 		[STAThread]
 		public static void Main()
 		{
+			// The host's part: a session, the launcher, and the launch options of the command line:
+			// "-agent AgentID SchedNum TaskNum" or "-process ProcessID TaskNum".
+			string[] args = Environment.GetCommandLineArgs();
+			object launchFormOpts = null;
+			if (args.Length == 5 && args[1] == "-agent")
+				launchFormOpts = new ReportArgs { agentID = args[2], angetSchedNum = long.Parse(args[3]), agentTaskNum = int.Parse(args[4]) };
+			else if (args.Length == 4 && args[1] == "-process")
+				launchFormOpts = new ProcessArgs { processID = args[2], taskNum = int.Parse(args[3]) };
+			Ice.Lib.App.Launch launch = new Ice.Lib.App.Launch();
+			launch.Session = new Ice.Core.Session(System.Configuration.ConfigurationManager.AppSettings["ServerDataFolder"]);
+			Application.Run(launch.StartForm(launchFormOpts));
 		}
 		#endregion
 
@@ -904,6 +915,7 @@ namespace Erp.UI.Proc.NOBatchElecInvc
 		{
 			try
 			{
+				trans.Undo();
 			} // try
 			catch
 			{
