@@ -109,6 +109,13 @@ namespace NOBatchElecInvc.Tests
 			Application.DoEvents();
 		}
 
+		/// <summary>Chooses the value in the combo, as the user's pick does.</summary>
+		public static void Choose(ComboBox combo, object value)
+		{
+			combo.SelectedValue = value;
+			typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combo, new object[] { EventArgs.Empty });
+		}
+
 		public static void Press(Control grid, Keys key)
 		{
 			typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Grid(grid), new object[] { new KeyEventArgs(key) });

@@ -111,9 +111,9 @@ namespace NOBatchElecInvc.Tests
 			{
 				Harness.WithDialogs(() => h.Click("btnCustomer"), Harness.Pick(0, 1));
 				Harness.WithDialogs(() => h.Click("btnCustGrupList"), Harness.Pick(0, 2));
-				h.Detail.cmbElectronicInterface.SelectedValue = 3;
+				Harness.Choose(h.Detail.cmbElectronicInterface, 3);
 				h.Detail.tdtStartDate.Controls.OfType<TextBox>().Single().Text = "2026-11-01";
-				h.Detail.tdtEndDate.CboTokenDate.SelectedValue = "Today";
+				Harness.Choose(h.Detail.tdtEndDate.CboTokenDate, "Today");
 				h.ClickTool("GenerateTool");
 				var run = h.Stored("output/NOBatchElecInvc-1.xml");
 				Assert.Equal("12~7", run["CustNumList"]);
@@ -132,7 +132,7 @@ namespace NOBatchElecInvc.Tests
 			using (Harness h = new Harness())
 			{
 				Harness.WithDialogs(() => h.Click("btnCustomer"), Harness.Pick(2));
-				h.Detail.cboSchedule.SelectedValue = 2L;
+				Harness.Choose(h.Detail.cboSchedule, 2L);
 				h.Find<CheckBox>("chkRecurring").Checked = true;
 				h.ClickTool("GenerateTool");
 				var task = h.Stored("tasks/agent-SystemTaskAgent-2-1.xml");
@@ -179,7 +179,7 @@ namespace NOBatchElecInvc.Tests
 			using (Harness saved = new Harness())
 			{
 				Harness.WithDialogs(() => saved.Click("btnCustGrupList"), Harness.Pick(0));
-				saved.Detail.cboSchedule.SelectedValue = 1L;
+				Harness.Choose(saved.Detail.cboSchedule, 1L);
 				saved.ClickTool("GenerateTool");
 				using (Harness h = new Harness(new ReportArgs { agentID = "SystemTaskAgent", angetSchedNum = 1, agentTaskNum = 1 }, saved.Folder))
 				{
@@ -197,7 +197,7 @@ namespace NOBatchElecInvc.Tests
 			{
 				Harness.WithDialogs(() => h.Click("btnCustomer"), Harness.Pick(0));
 				Harness.WithDialogs(() => h.Click("btnCustGrupList"), Harness.Pick(0));
-				h.Detail.tdtEndDate.CboTokenDate.SelectedValue = "Today";
+				Harness.Choose(h.Detail.tdtEndDate.CboTokenDate, "Today");
 				h.ClickTool("ClearTool");
 				Assert.Empty(Harness.Column(h.Customers, "CustID"));
 				Assert.Empty(Harness.Column(h.Groups, "GroupCode"));

@@ -67,7 +67,7 @@ namespace NOBatchElecInvc.Tests
 		{
 			using (Harness h = new Harness())
 			{
-				h.Detail.cboSchedule.SelectedValue = 1L;
+				Harness.Choose(h.Detail.cboSchedule, 1L);
 				h.ClickTool("GenerateTool");
 				NOBatchElecInvcAdapter adapter = new NOBatchElecInvcAdapter(h.Trans);
 				adapter.BOConnect();

@@ -17,9 +17,9 @@ namespace Erp.UI.Controls.Combos
 		protected internal override void Retrieve(EpiTransaction trans)
 		{
 			DataTable interfaces = ServerData.Open((Ice.Core.Session)trans.Session).Tables["EFTHead"];
-			DataSource = new DataView(interfaces, SearchFilter, DescColumnName, DataViewRowState.CurrentRows);
 			DisplayMember = DescColumnName;
 			ValueMember = "EFTHeadUID";
+			DataSource = new DataView(interfaces, SearchFilter, DescColumnName, DataViewRowState.CurrentRows);
 		}
 	}
 }

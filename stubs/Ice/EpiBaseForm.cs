@@ -146,7 +146,11 @@ namespace Ice.Lib.Framework
 				else if (control is EpiTokenDate)
 				{
 					EpiTokenDate tokenDate = (EpiTokenDate)control;
-					BindValue(tokenDate.DateBox, "Text", tokenDate.EpiBinding);
+					Binding date = BindValue(tokenDate.DateBox, "Text", tokenDate.EpiBinding);
+					if (date != null)
+					{
+						date.FormatString = "d";
+					}
 					BindValue(tokenDate.CboTokenDate, "SelectedValue", tokenDate.EpiBindingToken);
 				}
 				else if (control is EpiUltraCombo)
@@ -189,15 +193,21 @@ namespace Ice.Lib.Framework
 		}
 
 		/// <summary>Binds a property of the control to the column that "View.Column" names.</summary>
-		private void BindValue(Control control, string property, string epiBinding)
+		private Binding BindValue(Control control, string property, string epiBinding)
 		{
 			string[] parts = (epiBinding ?? "").Split('.');
 			EpiDataView view;
 			if (parts.Length != 2 || !trans.EpiDataViews.TryGetValue(parts[0], out view))
 			{
-				return;
+				return null;
 			}
-			control.DataBindings.Add(property, view.dataView, parts[1], true, DataSourceUpdateMode.OnPropertyChanged);
+			// A combo writes the user's choice only, not what changes as its list is filled.
+			ComboBox combo = control as ComboBox;
+			Binding binding = control.DataBindings.Add(property, view.dataView, parts[1], true, combo == null ? DataSourceUpdateMode.OnPropertyChanged : DataSourceUpdateMode.Never);
+			if (combo != null)
+			{
+				combo.SelectionChangeCommitted += (s, e) => binding.WriteValue();
+			}
 			boundRows.Add(control.BindingContext[view.dataView]);
 			if (true.Equals(view.dataView.Table.Columns[parts[1]].ExtendedProperties["ReadOnly"]))
 			{
@@ -210,6 +220,7 @@ namespace Ice.Lib.Framework
 					control.Enabled = false;
 				}
 			}
+			return binding;
 		}
 	}
 }

@@ -85,9 +85,10 @@ namespace Ice.UI.FormFunctions
 			{
 				table.Rows.Add(entry);
 			}
-			combo.DataSource = table;
 			combo.DisplayMember = "Token";
 			combo.ValueMember = "Token";
+			// A view of its own, so that combos filled from one table choose apart.
+			combo.DataSource = new DataView(table);
 		}
 	}
 
@@ -115,7 +116,7 @@ namespace Ice.UI.FormFunctions
 		/// <summary>Lists the rows in a dialog; OK returns the chosen ones, Cancel none.</summary>
 		private static DataRow[] Search(DataTable source, bool multiSelect)
 		{
-			using (Form dialog = new Form { Name = "SearchForm", Text = "Search", Size = new Size(520, 360), StartPosition = FormStartPosition.CenterParent })
+			using (Form dialog = new Form { Name = "SearchForm", Text = "Search", Size = new Size(520, 360), StartPosition = FormStartPosition.CenterScreen })
 			{
 				DataGridView grid = new DataGridView
 				{

@@ -124,7 +124,7 @@ namespace Infragistics.Win.UltraWinGrid
 	/// </summary>
 	public class UltraGrid : UserControl, ISupportInitialize
 	{
-		private readonly DataGridView grid = new DataGridView();
+		private readonly GridView grid = new GridView();
 		private readonly Label prompt = new Label();
 		private readonly Button addButton = new Button();
 		private object dataSource;
@@ -145,9 +145,10 @@ namespace Infragistics.Win.UltraWinGrid
 			{
 				e.ThrowException = false;
 				grid.CancelEdit();
-				CurrencyManager rows = (CurrencyManager)BindingContext[View];
-				rows.CancelCurrentEdit();
-				rows.Refresh();
+				BindingContext[View].CancelCurrentEdit();
+				grid.Resync();
+				// The grid takes the keys again once the refused edit has ended.
+				BeginInvoke(new Action(() => grid.Focus()));
 			};
 			FlowLayoutPanel bottom = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true };
 			prompt.AutoSize = true;
@@ -207,15 +208,16 @@ namespace Infragistics.Win.UltraWinGrid
 				return;
 			}
 			grid.EndEdit();
-			BindingManagerBase manager = BindingContext[View];
+			BindingManagerBase rows = BindingContext[View];
 			try
 			{
-				manager.EndCurrentEdit();
+				rows.EndCurrentEdit();
 			}
-			catch (Exception)
+			catch (DataException)
 			{
-				manager.CancelCurrentEdit();
+				rows.CancelCurrentEdit();
 			}
+			grid.Resync();
 		}
 
 		protected override void OnKeyDown(KeyEventArgs e)
@@ -230,6 +232,7 @@ namespace Infragistics.Win.UltraWinGrid
 
 		private void InsertRow()
 		{
+			UpdateData();
 			BeforeRowInsertEventArgs e = new BeforeRowInsertEventArgs();
 			BeforeRowInsert?.Invoke(this, e);
 			if (!e.Cancel && View != null)
@@ -308,6 +311,37 @@ namespace Infragistics.Win.UltraWinGrid
 		}
 	}
 
+	/// <summary>The grid's DataGridView: a new row that is left is committed, or dropped when it can't be.</summary>
+	internal sealed class GridView : DataGridView
+	{
+		/// <summary>Mono's DataGridView can keep a stale row once a new row is committed or dropped: the rows are bound again then.</summary>
+		internal void Resync()
+		{
+			if (Rows.Count != ((DataView)DataSource).Count)
+			{
+				((CurrencyManager)BindingContext[DataSource]).Refresh();
+			}
+		}
+
+		protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+		{
+			DataRowView row = CurrentRow == null ? null : CurrentRow.DataBoundItem as DataRowView;
+			if (row != null && row.IsNew && rowIndex != CurrentRow.Index && EndEdit())
+			{
+				try
+				{
+					row.EndEdit();
+				}
+				catch (DataException)
+				{
+					row.CancelEdit();
+				}
+				Resync();
+			}
+			return rowIndex < Rows.Count && base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+		}
+	}
+
 	public class CheckedListSettings
 	{
 		public string CheckStateMember { get; set; }
@@ -334,9 +368,20 @@ namespace Infragistics.Win.UltraWinGrid
 		}
 
 		/// <summary>A list given after the value was bound shows the bound value.</summary>
+		protected override void OnDataSourceChanged(EventArgs e)
+		{
+			base.OnDataSourceChanged(e);
+			ReadBindings();
+		}
+
 		protected override void OnValueMemberChanged(EventArgs e)
 		{
 			base.OnValueMemberChanged(e);
+			ReadBindings();
+		}
+
+		private void ReadBindings()
+		{
 			foreach (Binding binding in DataBindings)
 			{
 				binding.ReadValue();
