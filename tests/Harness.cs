@@ -116,9 +116,10 @@ namespace NOBatchElecInvc.Tests
 			typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combo, new object[] { EventArgs.Empty });
 		}
 
-		public static void Press(Control grid, Keys key)
+		/// <summary>Presses the key in the control that has the focus.</summary>
+		public static void Press(Control control, Keys key)
 		{
-			typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Grid(grid), new object[] { new KeyEventArgs(key) });
+			typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new KeyEventArgs(key) });
 			Application.DoEvents();
 		}
 

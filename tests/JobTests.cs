@@ -86,7 +86,7 @@ namespace NOBatchElecInvc.Tests
 			using (Harness h = new Harness())
 			{
 				Harness.WithDialogs(() => h.Click("btnCustomer"), Harness.Pick(1));
-				Harness.Press(h.Customers, Keys.Delete);
+				Harness.Press(Harness.Grid(h.Customers), Keys.Delete);
 				Assert.Empty(Harness.Column(h.Customers, "CustID"));
 				Assert.Equal("All Selected", h.Detail.txtCustomers.Text);
 			}
@@ -98,9 +98,14 @@ namespace NOBatchElecInvc.Tests
 			using (Harness h = new Harness())
 			{
 				Harness.AddRow(h.Groups);
-				Harness.Press(h.Groups, Keys.Escape);
+				Harness.Press(Harness.Grid(h.Groups), Keys.Escape);
 				Assert.Equal(0, Harness.Grid(h.Groups).Rows.Count);
-				Assert.Empty(Harness.Column(h.Groups, "GroupCode"));
+
+				Harness.AddRow(h.Customers);
+				Harness.Type(h.Customers, "CustID", "FJORD");
+				Harness.Press(h.Form, Keys.Control | Keys.Z);
+				Assert.Empty(Harness.Column(h.Customers, "CustID"));
+				Assert.Equal(0, Harness.Grid(h.Customers).Rows.Count);
 			}
 		}
 

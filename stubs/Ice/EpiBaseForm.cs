@@ -56,11 +56,14 @@ namespace Ice.Lib.Framework
 
 		private void ClickTool(string key)
 		{
-			// What the user typed into a grid or a field is committed before any tool acts.
-			grids.ForEach(g => g.UpdateData());
-			foreach (BindingManagerBase rows in boundRows)
+			// What the user typed into a grid or a field is committed before any tool but Undo acts.
+			if (key != "UndoTool")
 			{
-				rows.EndCurrentEdit();
+				grids.ForEach(g => g.UpdateData());
+				foreach (BindingManagerBase rows in boundRows)
+				{
+					rows.EndCurrentEdit();
+				}
 			}
 			switch (key)
 			{

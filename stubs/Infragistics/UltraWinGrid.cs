@@ -296,7 +296,6 @@ namespace Infragistics.Win.UltraWinGrid
 			InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
 			prompt.Text = DisplayLayout.AddNewBox.Prompt;
 			addButton.Text = band == null ? "" : band.AddButtonCaption;
-			addButton.Visible = !string.IsNullOrEmpty(addButton.Text);
 		}
 
 		void ISupportInitialize.BeginInit()
