@@ -94,7 +94,7 @@ namespace Ice.Lib.Framework
 
 namespace Ice.Lib.Searches
 {
-	public enum DataSetMode { RecordSetDataSet, ListDataSet }
+	public enum DataSetMode { Default, RecordSetDataSet }
 
 	public class SearchOptions
 	{

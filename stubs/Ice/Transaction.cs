@@ -40,22 +40,16 @@ namespace Ice.Lib.Framework
 	{
 		public EpiNotifyArgs(object sender, int row, EpiTransaction.NotifyType notifyType)
 		{
-			Sender = sender;
 			Row = row;
-			NotifyType = notifyType;
 		}
 
 		public EpiNotifyArgs(object sender, int row, string column)
 		{
-			Sender = sender;
 			Row = row;
-			Column = column;
 		}
 
-		public object Sender { get; private set; }
+		/// <summary>The row that the view moves to.</summary>
 		public int Row { get; private set; }
-		public string Column { get; private set; }
-		public EpiTransaction.NotifyType NotifyType { get; private set; }
 	}
 
 	/// <summary>A named view of a table with a current row.</summary>
@@ -181,7 +175,7 @@ namespace Ice.Lib.Framework
 		{
 			EpiDataView view = EpiDataViews[viewName];
 			view.dataView.AddNew();
-			lastView = view;
+			Use(view);
 			view.Notify(new EpiNotifyArgs(this, view.dataView.Count - 1, NotifyType.AddRow));
 		}
 

@@ -10,9 +10,9 @@ using Infragistics.Win.UltraWinTabs;
 
 namespace Infragistics.Win.UltraWinDock
 {
-	public enum DockedLocation { DockedLeft, DockedRight, DockedTop, DockedBottom }
+	public enum DockedLocation { DockedRight, DockedTop }
 
-	public enum ChildPaneStyle { VerticalSplit, HorizontalSplit, TabGroup }
+	public enum ChildPaneStyle { Default, TabGroup }
 
 	public enum DockAreaLayoutStyle { Default, FillDockAreas }
 

@@ -12,9 +12,9 @@ namespace Infragistics.Win.UltraWinGrid
 {
 	public enum HeaderClickAction { Default, SortMulti }
 
-	public enum ViewStyle { SingleBand, MultiBand }
+	public enum ViewStyle { Default, SingleBand }
 
-	public enum ViewStyleBand { Vertical, OutlookGroupBy }
+	public enum ViewStyleBand { Default, OutlookGroupBy }
 
 	public enum UltraComboStyle { DropDown, DropDownList }
 

@@ -9,7 +9,7 @@ namespace Infragistics.Win
 
 	public enum UIElementBorderStyle { Default, None, Etched }
 
-	public enum AutoCompleteMode { Default, None, Append, Suggest, SuggestAppend }
+	public enum AutoCompleteMode { Default, Append, Suggest }
 
 	/// <summary>Look of a control or tool; held, not drawn.</summary>
 	public class Appearance
