@@ -55,6 +55,7 @@ namespace NOBatchElecInvc.Tests
 				Harness.Type(h.Customers, "CustID", "FJORD");
 				Assert.Equal(new[] { "12" }, Harness.Column(h.Customers, "CustNum"));
 				Assert.Equal(new[] { "Fjord Fisk AS" }, Harness.Column(h.Customers, "Name"));
+				Assert.Equal("Some Selected", h.Detail.txtCustomers.Text);
 			}
 		}
 
@@ -77,6 +78,7 @@ namespace NOBatchElecInvc.Tests
 				Harness.AddRow(h.Groups);
 				Harness.Type(h.Groups, "GroupCode", "WHL");
 				Assert.Equal(new[] { "Wholesale" }, Harness.Column(h.Groups, "GroupDesc"));
+				Assert.Equal("Some Selected", h.Detail.txtCustomerGroups.Text);
 			}
 		}
 

@@ -37,6 +37,7 @@ namespace NOBatchElecInvc.Tests
 				Harness.AddRow(h.Groups);
 				Harness.Type(h.Groups, "GroupCode", "NO'PE");
 				Assert.Empty(Harness.Column(h.Groups, "GroupCode"));
+				Assert.Equal("All Selected", h.Detail.txtCustomerGroups.Text);
 				Harness.AddRow(h.Groups);
 				Harness.Type(h.Groups, "GroupCode", "D'OR");
 				Assert.Equal(new[] { "D'Or Partners" }, Harness.Column(h.Groups, "GroupDesc"));

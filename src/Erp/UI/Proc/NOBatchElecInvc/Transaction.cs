@@ -270,6 +270,7 @@ namespace Erp.UI.Proc.NOBatchElecInvc
 								}
 							}
 							TranEndEdit(customerListView.dataView[customerListView.Row]);
+							ReportParmsView.Notify(new Ice.Lib.Framework.EpiNotifyArgs(this, ReportParmsView.Row, ReportParmsView.Column));
 						}
 					}
 				}
@@ -343,6 +344,7 @@ namespace Erp.UI.Proc.NOBatchElecInvc
 								}
 							}
 							TranEndEdit(custGrupListView.dataView[custGrupListView.Row]);
+							ReportParmsView.Notify(new Ice.Lib.Framework.EpiNotifyArgs(this, ReportParmsView.Row, ReportParmsView.Column));
 						}
 					}
 				}
