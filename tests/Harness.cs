@@ -98,14 +98,20 @@ namespace NOBatchElecInvc.Tests
 			Application.DoEvents();
 		}
 
-		/// <summary>Types the text into the cell of the grid's current row and commits it.</summary>
-		public static void Type(Control grid, string column, string text)
+		/// <summary>Types the text into the cell of the grid's current row, which stays in edit.</summary>
+		public static DataGridView Edit(Control grid, string column, string text)
 		{
 			DataGridView view = Grid(grid);
 			view.CurrentCell = view.CurrentRow.Cells[column];
 			view.BeginEdit(true);
 			view.EditingControl.Text = text;
-			view.EndEdit();
+			return view;
+		}
+
+		/// <summary>Types the text into the cell of the grid's current row and commits it.</summary>
+		public static void Type(Control grid, string column, string text)
+		{
+			Edit(grid, column, text).EndEdit();
 			Application.DoEvents();
 		}
 
@@ -116,10 +122,21 @@ namespace NOBatchElecInvc.Tests
 			typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combo, new object[] { EventArgs.Empty });
 		}
 
-		/// <summary>Presses the key in the control that has the focus.</summary>
-		public static void Press(Control control, Keys key)
+		/// <summary>Presses the key as the keyboard does: the control that has the focus takes it, and without one nothing happens.</summary>
+		public void Press(Keys key)
 		{
-			typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new KeyEventArgs(key) });
+			Func<Control, Control> focused = null;
+			focused = c => c.Focused ? c : c.Controls.Cast<Control>().Select(focused).FirstOrDefault(f => f != null);
+			Control target = focused(Form);
+			if (target != null)
+			{
+				// The message loop's path for WM_KEYDOWN; Mono reads the modifiers in the key data too.
+				Message m = Message.Create(target.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+				if (!target.PreProcessMessage(ref m))
+				{
+					typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new object[] { m });
+				}
+			}
 			Application.DoEvents();
 		}
 

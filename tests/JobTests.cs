@@ -88,7 +88,8 @@ namespace NOBatchElecInvc.Tests
 			using (Harness h = new Harness())
 			{
 				Harness.WithDialogs(() => h.Click("btnCustomer"), Harness.Pick(1));
-				Harness.Press(Harness.Grid(h.Customers), Keys.Delete);
+				Harness.Grid(h.Customers).Focus();
+				h.Press(Keys.Delete);
 				Assert.Empty(Harness.Column(h.Customers, "CustID"));
 				Assert.Equal("All Selected", h.Detail.txtCustomers.Text);
 			}
@@ -100,12 +101,15 @@ namespace NOBatchElecInvc.Tests
 			using (Harness h = new Harness())
 			{
 				Harness.AddRow(h.Groups);
-				Harness.Press(Harness.Grid(h.Groups), Keys.Escape);
-				Assert.Equal(0, Harness.Grid(h.Groups).Rows.Count);
+				DataGridView groups = Harness.Edit(h.Groups, "GroupCode", "W");
+				h.Press(Keys.Escape);
+				Assert.Equal(1, groups.Rows.Count);
+				h.Press(Keys.Escape);
+				Assert.Equal(0, groups.Rows.Count);
 
 				Harness.AddRow(h.Customers);
 				Harness.Type(h.Customers, "CustID", "FJORD");
-				Harness.Press(h.Form, Keys.Control | Keys.Z);
+				h.Press(Keys.Control | Keys.Z);
 				Assert.Empty(Harness.Column(h.Customers, "CustID"));
 				Assert.Equal(0, Harness.Grid(h.Customers).Rows.Count);
 			}

@@ -147,8 +147,15 @@ namespace Infragistics.Win.UltraWinGrid
 				grid.CancelEdit();
 				BindingContext[View].CancelCurrentEdit();
 				grid.Resync();
-				// The grid takes the keys again once the refused edit has ended.
-				BeginInvoke(new Action(() => grid.Focus()));
+			};
+			// Mono's grid drops the focus with the cell editor it removes: the grid takes the keys again
+			// once the edit has ended.
+			grid.ControlRemoved += (s, e) =>
+			{
+				if (e.Control.Focused)
+				{
+					BeginInvoke(new Action(() => grid.Focus()));
+				}
 			};
 			FlowLayoutPanel bottom = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true };
 			prompt.AutoSize = true;
