@@ -64,7 +64,7 @@ namespace NOBatchElecInvc.Tests
 		}
 
 		[Fact]
-		public void AgentParametersAreDroppedWithoutAParameterRow()
+		public void AgentParametersLoadIntoAnAdapterWithoutAParameterRow()
 		{
 			using (Harness h = new Harness())
 			{
@@ -72,9 +72,6 @@ namespace NOBatchElecInvc.Tests
 				h.ClickTool("GenerateTool");
 				NOBatchElecInvcAdapter adapter = new NOBatchElecInvcAdapter(h.Trans);
 				adapter.BOConnect();
-				adapter.GetParamsFromAgent("SystemTaskAgent", 1, 1);
-				Assert.Equal(0, adapter.ProcData.NOBatchElecInvc.Count);
-				adapter.GetNewParameters();
 				adapter.GetParamsFromAgent("SystemTaskAgent", 1, 1);
 				Assert.Equal(1L, adapter.ProcData.NOBatchElecInvc.Rows[0]["AgentSchedNum"]);
 			}

@@ -127,13 +127,9 @@ namespace Erp.Adapters
 				NOBatchElecInvcDataSet ds = this.reportBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
 
 
-				// Agent parameters replace the data only when a row is already loaded; with an
-				// empty set the fetched values are dropped.
-				if (this.procData.NOBatchElecInvc.Count > 0)
-				{
-					this.procData.Clear();
-					this.procData.Merge(ds, false, System.Data.MissingSchemaAction.Ignore);
-				}
+				// Agent parameters replace whatever is loaded, as new parameters do.
+				this.procData.Clear();
+				this.procData.Merge(ds, false, System.Data.MissingSchemaAction.Ignore);
 			}
 			catch
 			{
