@@ -143,7 +143,10 @@ namespace NOBatchElecInvc.Tests
 			using (Harness h = new Harness())
 			{
 				Harness.WithDialogs(() => h.Click("btnCustomer"), Harness.Pick(2));
-				Harness.Choose(h.Detail.cboSchedule, 2L);
+				Harness.Show(h.Detail.cboSchedule);
+				h.Detail.cboSchedule.Focus();
+				h.Press(Keys.Down);
+				h.Press(Keys.Down);
 				h.Find<CheckBox>("chkRecurring").Checked = true;
 				h.ClickTool("GenerateTool");
 				var task = h.Stored("tasks/agent-SystemTaskAgent-2-1.xml");

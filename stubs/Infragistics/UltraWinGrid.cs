@@ -386,6 +386,17 @@ namespace Infragistics.Win.UltraWinGrid
 			ReadBindings();
 		}
 
+		/// <summary>Mono commits only a pick made with the mouse; a key that moves the selection commits it too.</summary>
+		protected override void OnKeyDown(KeyEventArgs e)
+		{
+			int index = SelectedIndex;
+			base.OnKeyDown(e);
+			if (SelectedIndex != index)
+			{
+				OnSelectionChangeCommitted(EventArgs.Empty);
+			}
+		}
+
 		private void ReadBindings()
 		{
 			foreach (Binding binding in DataBindings)
