@@ -76,7 +76,7 @@ namespace Erp.UI.Proc.NOBatchElecInvc
                 {
                     // This removes the delegate added in InitializeComponent; an equal new
                     // delegate is enough for -=.
-                    this.grdCustGrupList.InitializeLayout -= new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.epiUltraGrid1_InitializeLayout);
+                    this.grdCustGrupList.InitializeLayout -= new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.grdCustGrupList_InitializeLayout);
                 }
                 catch
                 {
@@ -155,7 +155,7 @@ namespace Erp.UI.Proc.NOBatchElecInvc
 			this.grdCustGrupList.Size = new System.Drawing.Size(526, 256);
 			this.grdCustGrupList.TabIndex = 72;
 			resources.ApplyResources(this.grdCustGrupList, "grdCustGrupList");
-			this.grdCustGrupList.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.epiUltraGrid1_InitializeLayout);
+			this.grdCustGrupList.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.grdCustGrupList_InitializeLayout);
 			// 
 			// custGrupListDataSet1
 			// 
@@ -198,7 +198,7 @@ namespace Erp.UI.Proc.NOBatchElecInvc
         /// MaxBandDepth is 1 and the view is single-band, so Bands[0] is the only band this handler
         /// needs to set.
         /// </summary>
-        private void epiUltraGrid1_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
+        private void grdCustGrupList_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
         {
             // This caption is a literal string, while the add-new prompt and other texts come from
             // resources.
