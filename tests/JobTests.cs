@@ -7,7 +7,7 @@ using Xunit;
 
 namespace NOBatchElecInvc.Tests
 {
-	/// <summary>One test for each job of ../shared/JOBS.md, through the form as the start opens it.</summary>
+	/// <summary>One test for each job the form does, through the form as the start opens it.</summary>
 	public class JobTests
 	{
 		private const string Process = "Erp.UIProc.NOBatchElecInvc";
